@@ -64,6 +64,12 @@ namespace clickTest
 			id4 = 1029;
 			InitializeComponent();
 		}
+
+		[STAThread]
+		static void Main()
+		{
+			Application.Run(new Form1());
+		}
 		
 		//Form は、コンポーネントの一覧に後処理を行うために dispose をオーバーライドします。
 		[System.Diagnostics.DebuggerNonUserCode()]
@@ -1452,6 +1458,12 @@ namespace clickTest
 			RegisterHotKey(this.Handle, Keys.Next,   KeyModifiers.None, ref id3, ref lParam3);
 			RegisterHotKey(this.Handle, Keys.End,    KeyModifiers.None, ref id4, ref lParam4);
 			lblSaiseiTime.Text = TrackBar2.Value.ToString() + "msec";
+		}
+		//ホットキーを登録し、WM_HOTKEY の lParam(上位ワード:仮想キー 下位ワード:修飾キー)を返す
+		private void RegisterHotKey(IntPtr hWnd, Keys key, KeyModifiers modifiers, ref int id, ref IntPtr lParam)
+		{
+			RegisterHotKey(hWnd, id, (int)modifiers, (int)key);
+			lParam = new IntPtr((int)key << 16 | (int)modifiers);
 		}
 		IntPtr lParam;
 		IntPtr lParam1;
