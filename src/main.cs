@@ -1564,9 +1564,9 @@ namespace clickTest
 				playStartSp();
 
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
-				
+				TextBox1.Text = "読み込み失敗 " + ex.Message + "\r\n" + TextBox1.Text;
 			}
 		}
 
@@ -1642,7 +1642,7 @@ namespace clickTest
 						g_intPlayLoopCnt = g_intPlayLoopCnt + 1;
 						g_intPlayCnt = 0;
 						Timer2.Enabled = true;
-						TextBox1.Text = Conversions.ToString(g_intPlayLoopCnt) + "回目再生中";
+						TextBox1.Text = Conversions.ToString(g_intPlayLoopCnt) + "回目再生中\r\n" + TextBox1.Text;
 					}
 					else
 					{
@@ -1815,9 +1815,16 @@ namespace clickTest
 			//バイナリデータを逆シリアル化
 			System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bf = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
 			bf.Binder = new RecordDataBinder();
-			object obj = bf.Deserialize(fs);
-			//閉じる
-			fs.Close();
+			object obj;
+			try
+			{
+				obj = bf.Deserialize(fs);
+			}
+			finally
+			{
+				//閉じる
+				fs.Close();
+			}
 
 			return obj;
 		}
@@ -1878,6 +1885,7 @@ namespace clickTest
 		{
 			Timer1.Enabled = false;
 			Timer2.Enabled = false;
+			Button1.Text = "再生";
 			if (optPlay.Checked)
 			{
 				lblStatus.Text = "再生停止中";

@@ -151,7 +151,8 @@ namespace clickTest.Tests
 				Xdotool("key Escape");
 				Pump(() => form.lblStatus.Text == "再生中");
 				Pump(() => form.Button1.Text == "再生");
-				Assert.Equal("再生中 X:" + p2.X + " Y:" + p2.Y + " 左ボタンを離す\r\n再生中 X:" + p1.X + " Y:" + p1.Y + " 左ボタンを押す\r\n2回目再生中", form.TextBox1.Text);
+				string played = "再生中 X:" + p2.X + " Y:" + p2.Y + " 左ボタンを離す\r\n再生中 X:" + p1.X + " Y:" + p1.Y + " 左ボタンを押す\r\n";
+				Assert.Equal(played + "2回目再生中\r\n" + played + "再生開始\r\n記録停止\r\n記録開始\r\n", form.TextBox1.Text);
 				Assert.Equal(p2, Cursor.Position);
 				Assert.Equal(2, presses);
 			});
