@@ -1672,7 +1672,7 @@ namespace clickTest
 							if (intPlayCursolBtn != intCursolBtn[g_intPlayCnt])
 							{
 								//左クリック
-								mouse_event(0x0002, 0, 0, 0, 0); //MOUSEEVENTF_LEFTDOWNを発生
+								mouse_event(MOUSEEVENTF_LEFTDOWN, 0, 0, 0, 0); //MOUSEEVENTF_LEFTDOWNを発生
 								intPlayCursolBtn = intCursolBtn[g_intPlayCnt];
 								TextBox1.Text = "再生中 X:" + Conversions.ToString(intPlayCursolX) + " Y:" + Conversions.ToString(intPlayCursolY) + " 左ボタンを押す" + "\r\n" + TextBox1.Text;
 							}
@@ -1682,7 +1682,7 @@ namespace clickTest
 							if (intPlayCursolBtn != intCursolBtn[g_intPlayCnt])
 							{
 								//左ボタンを離す
-								mouse_event(0x0004, 0, 0, 0, 0); //MOUSEEVENTF_LEFTUPを発生
+								mouse_event(MOUSEEVENTF_LEFTUP, 0, 0, 0, 0); //MOUSEEVENTF_LEFTUPを発生
 								intPlayCursolBtn = intCursolBtn[g_intPlayCnt];
 								TextBox1.Text = "再生中 X:" + Conversions.ToString(intPlayCursolX) + " Y:" + Conversions.ToString(intPlayCursolY) + " 左ボタンを離す" + "\r\n" + TextBox1.Text;
 							}
