@@ -1637,7 +1637,7 @@ namespace clickTest
 			{
 				if (Information.UBound(intCursolX, 1) < g_intPlayCnt)
 				{
-					if (Convert.ToDecimal(g_intPlayLoopCnt) < NumericUpDown1.Value)
+					if (g_intPlayLoopCnt < NumericUpDown1.Value)
 					{
 						g_intPlayLoopCnt = g_intPlayLoopCnt + 1;
 						g_intPlayCnt = 0;
@@ -1928,7 +1928,7 @@ namespace clickTest
 				return;
 			}
 
-			txtSlot1.Text = ファイル名.ToString();
+			txtSlot1.Text = ファイル名;
 
 		}
 		//スロット2セット
@@ -1944,7 +1944,7 @@ namespace clickTest
 				return;
 			}
 
-			txtSlot2.Text = ファイル名.ToString();
+			txtSlot2.Text = ファイル名;
 		}
 		//スロット3セット
 		private void btnSlotfile3_Click(object sender, System.EventArgs e)
@@ -1959,7 +1959,7 @@ namespace clickTest
 				return;
 			}
 
-			txtSlot3.Text = ファイル名.ToString();
+			txtSlot3.Text = ファイル名;
 		}
 		//スロット4セット
 		private void btnSlotfile4_Click(object sender, System.EventArgs e)
@@ -1974,7 +1974,7 @@ namespace clickTest
 				return;
 			}
 
-			txtSlot4.Text = ファイル名.ToString();
+			txtSlot4.Text = ファイル名;
 		}
 	}
 }
